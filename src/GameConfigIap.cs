@@ -1,0 +1,8 @@
+namespace renrivel
+{
+    public class GameConfigIap
+    {
+        public string eventName;
+        public double price;
+    }
+}
