@@ -41,7 +41,7 @@ public class EventUtil : MonoBehaviour
     }
     public static void CheckEvent(string name, bool isRepeat)
     {
-        if (isRepeat | !PlayerPrefs.HasKey(name))
+        if (isRepeat || !PlayerPrefs.HasKey(name))
         {
             PlayerPrefs.SetInt(name, 1);
             AdjustEvent adjustEvent = new AdjustEvent(EVENTS[name]); // Create event object with app event token.
